@@ -1,0 +1,11 @@
+namespace RstInterfaces.Base
+{
+    /// <summary>
+    /// Screens that can open from an array.
+    /// </summary>
+    public enum ArrayContextEnum
+    {
+        AddDiskToArray,
+        AddVolumeToArray,
+    }
+}

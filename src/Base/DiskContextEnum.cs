@@ -1,0 +1,13 @@
+namespace RstInterfaces.Base
+{
+    /// <summary>
+    /// RestartAfterSafeDeviceRemoval is the follow-up step after a safe removal.
+    /// </summary>
+    public enum DiskContextEnum
+    {
+        MarkAsSpare,
+        ClearMetadata,
+        SafeDeviceRemoval,
+        RestartAfterSafeDeviceRemoval
+    }
+}
