@@ -1,4 +1,3 @@
-using RST.Utilities;
 using System;
 using System.Threading.Tasks;
 

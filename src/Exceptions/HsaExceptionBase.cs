@@ -1,4 +1,3 @@
-using RstData.Exceptions;
 using System;
 
 namespace RstInterfaces.Exceptions
