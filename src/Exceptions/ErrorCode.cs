@@ -377,9 +377,9 @@ namespace RstInterfaces.Exceptions
         ERROR_RPC_SERVER_TOO_BUSY = 2684946107,
         ERROR_RPC_CLIENT_COMMUNICATION_BLOCKED = 2684946108,
         /// <summary>
-        /// Layer 10 has base 0xA00A0000 (2685009920). Codes are grouped in steps of ten (unavailable
-        /// 0, pick 1 to 3, refresh 11 and 13, pin 21 and 23, unpin 31 and 33, availability from
-        /// 41), with numbers left free between groups.
+        /// Layer 10 has base 0xA00A0000 (2685009920). Codes are grouped in steps of ten
+        /// (unavailable 0, pick 1 to 3, refresh 11 and 13, pin 21 and 23, unpin 31 and 33,
+        /// availability from 41), with numbers left free between groups.
         /// </summary>
         ERROR_PINNING_UNAVALIABLE = 2685009920,
         ERROR_PINNING_PICK_FILE = 2685009921,
