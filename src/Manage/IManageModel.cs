@@ -17,10 +17,7 @@ namespace RstInterfaces.Manage
         /// </summary>
         event EventHandler Reload;
 
-        /// <summary>
-        /// Declared with new, so it hides the DiskModels member of IRefreshable.
-        /// </summary>
-        new IEnumerable<IDiskModel> DiskModels { get; }
+        IEnumerable<IDiskModel> DiskModels { get; }
 
         IEnumerable<IArrayModel> ArrayModels { get; }
 
