@@ -7,6 +7,6 @@ namespace RstInterfaces.Base
         /// <summary>
         /// The uint carries the progress value reported by the provider.
         /// </summary>
-        void ProgressEventHandler(object sender, UInt32 events);
+        void ProgressEventHandler(object sender, UInt32 progress);
     }
 }

@@ -102,8 +102,8 @@ namespace RstInterfaces.Components
         Task<bool> SetCachePolicy(VolumeCachePolicyEnum policy);
         bool CanChangeRaidType();
         /// <summary>
-        /// The new size is given in bytes; disksIds holds disk models despite the name.
+        /// The new size is given in bytes.
         /// </summary>
-        Task<bool> ChangeRaidType(StripSizeEnum newStripSize, RaidLevelEnum newRaidLevel, ulong newSizeInBytes, IEnumerable<IDiskModel> disksIds);
+        Task<bool> ChangeRaidType(StripSizeEnum newStripSize, RaidLevelEnum newRaidLevel, ulong newSizeInBytes, IEnumerable<IDiskModel> disks);
     }
 }
