@@ -323,10 +323,7 @@ namespace RstInterfaces.Utils
         VolumeRemoved,
         MARK_AS_AVAILABLE,
         SELECT_ARRAY_DISKS,
-        /// <summary>
-        /// The trailing space on this line has no effect on the member or its value.
-        /// </summary>
-        APPLICATION, 
+        APPLICATION,
         FILE,
         FOLDER,
         UNPIN,
@@ -520,10 +517,6 @@ namespace RstInterfaces.Utils
         /// With 467 members in all, TOTAL_SYSTEM_MEMORY_1 is 465 and TOTAL_SYSTEM_MEMORY_2 is 466.
         /// </summary>
         TOTAL_SYSTEM_MEMORY_1,
-        /// <summary>
-        /// The trailing comma is allowed and adds no member. A new key goes after this line so that
-        /// earlier values stay unchanged.
-        /// </summary>
         TOTAL_SYSTEM_MEMORY_2,
     }
 }

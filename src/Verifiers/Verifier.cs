@@ -83,12 +83,6 @@ namespace RstInterfaces.Verifiers
         MarkVolumeAsNormal,
         DiskForVolumeRebuild,
         VolumeRebuild,
-        /// <summary>
-        /// The trailing comma and blank lines before the closing brace add no members. The next
-        /// appended member would take the value 22.
-        /// </summary>
         PerformanceModeRecomended,
-
-
-    };
+    }
 }
