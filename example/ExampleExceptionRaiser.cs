@@ -18,7 +18,7 @@ namespace Example
 
         public ExampleException ThrowException(COMException comException)
         {
-            return ThrowException((ErrorCode)(uint)comException.ErrorCode, comException.Message, comException);
+            return ThrowException((ErrorCode)comException.ErrorCode, comException.Message, comException);
         }
 
         public ExampleException ThrowException(RstDataExceptionBase rstDataException)
